@@ -373,7 +373,7 @@ namespace DimensioningTool
             if(geoTolKind.Contains("直角"))return";RAN";
             if(geoTolKind.Contains("傾斜"))return";INC";
             if(geoTolKind.Contains("位置"))return";SIT";
-            if(geoTolKind.Contains("同軸"))return";AXI";
+            if(geoTolKind.Contains("同軸")||geoTolKind.Contains("同心"))return";AXI";
             if(geoTolKind.Contains("対称"))return";SYM";
             if(geoTolKind.Contains("全振"))return";APN";
             if(geoTolKind.Contains("振")&&!geoTolKind.Contains("全"))return";PND";

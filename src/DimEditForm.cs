@@ -92,7 +92,7 @@ namespace DimensioningTool
         {
             DimEditExecuteDimension(
                 DimKind.EditPosition,
-                DimOrientation.Auto
+                DimOrientation.Center
             );
         }
 

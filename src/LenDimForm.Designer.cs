@@ -632,7 +632,6 @@ namespace DimensioningTool
             this.btnStdFree.TabIndex = 0;
             this.btnStdFree.Text = "要素方向";
             this.btnStdFree.UseVisualStyleBackColor = false;
-            this.btnStdFree.Click += new System.EventHandler(this.btnStdFree_Click);
 
             // btnStdHor
             this.btnStdHor.Location = new System.Drawing.Point(6, 42);

@@ -86,7 +86,7 @@ namespace DimensioningTool
         private void btnSerVer_Click(object sender, EventArgs e)
             => LenDimExecuteDimension(DimKind.Series, DimOrientation.Vertical);
         private void btnSerAutoFix_Click(object sender, EventArgs e)
-            => LenDimExecuteDimension(DimKind.SerEdit, DimOrientation.Auto);
+            => LenDimExecuteDimension(DimKind.SerEdit, DimOrientation.Center);
         private void btnSerAdd_Click(object sender, EventArgs e)
             => LenDimExecuteDimension(DimKind.SerEdit, DimOrientation.Add);
         private void btnSerDel_Click(object sender, EventArgs e)

@@ -46,6 +46,7 @@ namespace DimensioningTool
         NoLin,      // Series
         Point,      // Dia
         CenterLin,  // Standard
+        Center,     // SerEdit, EditPosition
         Standard,   // Chamfer
         Thunder,    // Chamfer
         Micro1,     // Chamfer

@@ -107,7 +107,7 @@ namespace DimensioningTool
         {
             return new[] {
                  ";FDIM;ENTY"
-                ,o.SADDia ? ";RAD" : ";DIA"
+                ,o.SADDia ? ";DIA" : ";RAD"
                 ,o.SADSer ? ";STA" : ";SUP"
                 ,";SETVIEW" 
                 ,"..VIEWTP /3/"  // 平面図（右下から時計回りに1,2,3,・・・）
