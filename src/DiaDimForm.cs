@@ -416,6 +416,7 @@ namespace DimensioningTool
                 DiaAngleText = numDiaAngle.Value.ToString(),
                 DiaTermFollowOn = chkDiaTermFollow.Checked,
                 DiaTolText = txtDiaTol.Text,
+                TolText = txtDiaTol.Text,
                 DiaQtyText = txtDiaQty.Text,
                 Dia2PtPosFree = rdoDia2PtPosFree.Checked,
                 Dia2PtPosAlign = rdoDia2PtPosAlign.Checked,
