@@ -29,6 +29,7 @@ namespace DimensioningTool.Tests
 
         static App()
         {
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(Home, true); } catch (IOException) { } };
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, "config"));
             var ready = new ManualResetEventSlim();
             MethodInfo main = Main; // the thread must not wait on this type's initializer
@@ -55,11 +56,12 @@ namespace DimensioningTool.Tests
         {
             T result = default(T);
             Exception error = null;
-            Form1.Instance.Invoke(new MethodInvoker(() =>
+            IAsyncResult call = Form1.Instance.BeginInvoke(new MethodInvoker(() =>
             {
                 try { result = work(); }
                 catch (Exception ex) { error = ex; }
             }));
+            if (!call.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(1))) throw new TimeoutException("the program did not answer");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
             return result;
         }
@@ -69,13 +71,15 @@ namespace DimensioningTool.Tests
         /// <summary>The answers the next message boxes get, in order; the others get OK.</summary>
         internal static void Answer(params DialogResult[] results)
         {
-            Run(() => { foreach (var r in results) answers.Enqueue(r); });
+            Run(() => { answers.Clear(); foreach (var r in results) answers.Enqueue(r); });
         }
 
         private static void AnswerMessageBoxes()
         {
+            FieldInfo modal = typeof(Form).GetField("is_modal", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
             {
+                if (!(bool)modal.GetValue(box)) continue; // not in its modal loop yet, where an answer would be lost
                 string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 Messages.Add(box.Text + ": " + text);
                 box.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
@@ -110,6 +114,20 @@ namespace DimensioningTool.Tests
         }
 
         internal static void Click(Control form, string name) => Get<Button>(form, name).PerformClick();
+
+        /// <summary>Every check box, radio button, text box and number box of a window, by name.</summary>
+        internal static string State(Control form)
+        {
+            var values = new List<string>();
+            foreach (Control c in form.Controls)
+            {
+                if (c is CheckBox box) values.Add(c.Name + "=" + box.Checked);
+                else if (c is RadioButton radio) values.Add(c.Name + "=" + radio.Checked);
+                else if (c is TextBox || c is NumericUpDown) values.Add(c.Name + "=" + c.Text);
+                values.Add(State(c));
+            }
+            return string.Join(" ", values.Where(v => v.Length > 0));
+        }
     }
 
     /// <summary>
@@ -128,6 +146,7 @@ namespace DimensioningTool.Tests
             File.WriteAllLines(Path.Combine(Dir, "scene.txt"), scene);
             Environment.SetEnvironmentVariable("SXNET_DIR", Dir);
             App.Run(() => App.Messages.Clear());
+            App.Answer();
         }
 
         internal void Write(string path, string text, Encoding encoding)
@@ -137,10 +156,14 @@ namespace DimensioningTool.Tests
             File.WriteAllText(full, text, encoding);
         }
 
-        internal string[] Commands()
+        /// <summary>What reached the CAD system since the last call, one key or call a line.</summary>
+        internal string[] Take()
         {
             string path = Path.Combine(Dir, "command.jnl");
-            return File.Exists(path) ? File.ReadAllLines(path) : new string[0];
+            if (!File.Exists(path)) return new string[0];
+            string[] lines = File.ReadAllLines(path);
+            File.Delete(path);
+            return lines;
         }
     }
 }
