@@ -156,6 +156,13 @@ namespace DimensioningTool.Tests
             File.WriteAllText(full, text, encoding);
         }
 
+        /// <summary>Presses a button of a window and hands back what it sent.</summary>
+        internal string[] Press(Control form, string button)
+        {
+            App.Click(form, button);
+            return Take();
+        }
+
         /// <summary>What reached the CAD system since the last call, one key or call a line.</summary>
         internal string[] Take()
         {

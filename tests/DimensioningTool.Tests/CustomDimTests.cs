@@ -7,7 +7,7 @@ namespace DimensioningTool.Tests
     /// <summary>(R)のみ, ピン穴 and 穴寸法 of 径＆面取り寸法, which draw through the CAD system's API.</summary>
     public class CustomDimTests
     {
-        private static string[] Press(Cad cad, string button, params string[] checks)
+        private static string[] OpenAndPress(Cad cad, string button, params string[] checks)
         {
             App.Run(() =>
             {
@@ -22,7 +22,7 @@ namespace DimensioningTool.Tests
         public void OnlyRMakesAMiniRadiusDimensionAndEditsItsText()
         {
             var cad = new Cad("window", "circle C1 cp=10,10,0 r=4", "pick 0 C1", "pos 20,20,0");
-            var sent = Press(cad, "btnRadRefer");
+            var sent = OpenAndPress(cad, "btnRadRefer");
             Assert.Equal("createRadiusDimMini2 C1 (20,20,0) -> E1 value=4", sent[0]);
             Assert.StartsWith("editDimText E1 ", sent[1]);
             Assert.Contains(" disp=False ", sent[1]);
@@ -35,11 +35,11 @@ namespace DimensioningTool.Tests
         public void OnlyRStopsWithTheNoWindowMessageOrWhenNothingIsPicked()
         {
             var noWindow = new Cad("circle C1 cp=10,10,0 r=4", "pick 0 C1", "pos 20,20,0");
-            Assert.Empty(Press(noWindow, "btnRadRefer"));
+            Assert.Empty(OpenAndPress(noWindow, "btnRadRefer"));
             Assert.Equal(new[] { "エラー: iCADにアクティブなウィンドウが開かれていません: " }, App.Messages);
 
             var noPick = new Cad("window", "circle C1 cp=10,10,0 r=4");
-            Assert.Empty(Press(noPick, "btnRadRefer"));
+            Assert.Empty(OpenAndPress(noPick, "btnRadRefer"));
             Assert.Empty(App.Messages);
         }
 
@@ -47,7 +47,7 @@ namespace DimensioningTool.Tests
         public void PinHoleHatchesAQuarterAndAddsTheOppositeQuarterRotated()
         {
             var cad = new Cad("window", "circle C1 cp=50,50,0 r=10", "pick 0 C1");
-            var sent = Press(cad, "btnPinHoleHatch");
+            var sent = OpenAndPress(cad, "btnPinHoleHatch");
             Assert.Equal(new[]
             {
                 "createLine2D (50,50,0) (60,50,0) -> E1",
@@ -64,7 +64,7 @@ namespace DimensioningTool.Tests
         public void PinHoleRefusesALine()
         {
             var cad = new Cad("window", "line L1 start=0,0,0 end=10,0,0", "pick 0 L1");
-            Assert.Empty(Press(cad, "btnPinHoleHatch"));
+            Assert.Empty(OpenAndPress(cad, "btnPinHoleHatch"));
             Assert.Equal(new[] { "エラー: 選択した要素は円または円弧ではありません。" }, App.Messages);
         }
 
@@ -95,7 +95,7 @@ namespace DimensioningTool.Tests
         public void HoleDimensionCalloutCarriesTheTableWordsToleranceAndCount()
         {
             var cad = HoleCad("view type=2 name=Front", "20,20,0", Hole("20,20,-15", "0,0,-1"), Hole("80,20,-15", "0,0,-1"), Hole("50,50,-15", "0,0,-1", dType: 2));
-            var sent = Press(cad, "btnHoleExec");
+            var sent = OpenAndPress(cad, "btnHoleExec");
             Assert.StartsWith("createArc2D (20,20,0) 10 -5 280 -> E1 ", sent[0]);
             Assert.Equal("createDiameterDimLead E1 (-10,-10,0) -> E2 value=10", sent[1]);
             Assert.Equal("delete E1", sent[3]);
@@ -114,7 +114,7 @@ namespace DimensioningTool.Tests
         public void HoleIsFoundThroughEachViewsAxes(string view, string holeOrg, string holeAxis, string rpartPos)
         {
             var cad = HoleCad(view, rpartPos, Hole(holeOrg, holeAxis));
-            var sent = Press(cad, "btnHoleExec");
+            var sent = OpenAndPress(cad, "btnHoleExec");
             Assert.Empty(App.Messages);
             Assert.Contains(sent, l => l.StartsWith("createDiameterDimLead E1 "));
         }
@@ -123,13 +123,13 @@ namespace DimensioningTool.Tests
         public void HoleFacingTheViewerIsCountedAloneAndGetsTheReverseSideWording()
         {
             var cad = HoleCad("view type=2 name=Front", "20,20,0", Hole("80,20,-15", "0,0,-1", dType: 2), Hole("50,50,-15", "0,0,-1", dType: 2), Hole("20,20,0", "0,0,1", dType: 2));
-            string[] front = Press(cad, "btnHoleExec", "rdoHoleFrt"), rear = Press(cad, "btnHoleExec", "rdoHoleRear"), under = Press(cad, "btnHoleExec");
+            string[] front = OpenAndPress(cad, "btnHoleExec", "rdoHoleFrt"), rear = OpenAndPress(cad, "btnHoleExec", "rdoHoleRear"), under = OpenAndPress(cad, "btnHoleExec");
             Assert.Equal(("", "裏側より加工のことキリ", "深さ15", ""), (Field(front, "str_num"), Field(front, "frontword"), Field(front, "backword"), Field(front, "downword")));
             Assert.Equal(("キリ", "深さ15裏側より加工のこと", ""), (Field(rear, "frontword"), Field(rear, "backword"), Field(rear, "downword")));
             Assert.Equal(("キリ", "深さ15", "裏側より加工のこと"), (Field(under, "frontword"), Field(under, "backword"), Field(under, "downword")));
 
             var away = HoleCad("view type=2 name=Front", "20,20,0", Hole("80,20,-15", "0,0,-1"), Hole("20,20,-15", "0,0,-1"), Hole("50,50,0", "0,0,1"));
-            var facingAway = Press(away, "btnHoleExec", "rdoHoleFrt");
+            var facingAway = OpenAndPress(away, "btnHoleExec", "rdoHoleFrt");
             Assert.Equal(("2", ""), (Field(facingAway, "str_num"), Field(facingAway, "frontword")));
         }
 
@@ -137,7 +137,7 @@ namespace DimensioningTool.Tests
         public void ThroughHoleTakesThePenetrationTextAndCalculatedValueTakesThePatternName()
         {
             var cad = HoleCad("view type=2 name=Front", "20,20,0", Hole("20,20,-15", "0,0,-1", dType: 2, penetrate: 1));
-            var through = Press(cad, "btnHoleExec");
+            var through = OpenAndPress(cad, "btnHoleExec");
             var expected = new[] { ("frontword", "キリ"), ("backword", "貫通"), ("mark3", "6"), ("dimval_type", "False"), ("valword", "PAT2"),
                 ("upper_tolword", "+0.1"), ("down_tolword", ""), ("tol_refer", "False"), ("str_num", "") };
             Assert.Equal(expected, expected.Select(e => (e.Item1, Field(through, e.Item1))));
@@ -151,15 +151,15 @@ namespace DimensioningTool.Tests
         public void HoleDimensionIsRefusedOnAChildOrGlobalViewAndWithoutItsTable()
         {
             var child = HoleCad("view type=0 name=Sub", "20,20,0", Hole("20,20,-15", "0,0,-1"));
-            Assert.Empty(Press(child, "btnHoleExec"));
+            Assert.Empty(OpenAndPress(child, "btnHoleExec"));
             Assert.Equal(new[] { "エラー: 選択対象が子図のため、処理できません", "エラー: holeCountDictがnullです" }, App.Messages);
 
             var global = HoleCad("view type=1 name=Global", "20,20,0", Hole("20,20,-15", "0,0,-1"));
-            Assert.Empty(Press(global, "btnHoleExec"));
+            Assert.Empty(OpenAndPress(global, "btnHoleExec"));
             Assert.Equal(new[] { "エラー: 選択対象がグローバルビューのため、処理できません", "エラー: holeCountDictがnullです" }, App.Messages);
 
             var noTable = HoleCad("view type=2 name=Front", "20,20,0", Hole("20,20,-15", "0,0,-1", number: 9));
-            Assert.Empty(Press(noTable, "btnHoleExec"));
+            Assert.Empty(OpenAndPress(noTable, "btnHoleExec"));
             Assert.Equal(new[] { ": 穴番号 9 に対応するCSVファイルが見つかりません。" }, App.Messages);
         }
     }

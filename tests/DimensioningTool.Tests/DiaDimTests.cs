@@ -7,12 +7,6 @@ namespace DimensioningTool.Tests
 {
     public class DiaDimTests
     {
-        private static string[] Press(Cad cad, Form form, string button)
-        {
-            App.Click(form, button);
-            return cad.Take();
-        }
-
         [Fact]
         public void DiameterButtonsSendTheirBranchPrefixToleranceAndCount()
         {
@@ -24,8 +18,8 @@ namespace DimensioningTool.Tests
                 App.Get<NumericUpDown>(f, "numDiaAngle").Value = 45;
                 App.Get<TextBox>(f, "txtDiaTol").Text = " +0.1/0 ";
                 App.Get<TextBox>(f, "txtDiaQty").Text = "4";
-                return new[] { Press(cad, f, "btnDiaBoth"), Press(cad, f, "btnDiaOne"), Press(cad, f, "btnDiaLeader"),
-                    Press(cad, f, "btnDiaNoDimLine"), Press(cad, f, "btnDiaCenter") };
+                return new[] { cad.Press(f, "btnDiaBoth"), cad.Press(f, "btnDiaOne"), cad.Press(f, "btnDiaLeader"),
+                    cad.Press(f, "btnDiaNoDimLine"), cad.Press(f, "btnDiaCenter") };
             });
             string[] Keys(params string[] branch) => Concat(new[] { ";DIMARC;DIA" }, branch, new[] { ";QFAIMK", ".TOL /+0.1//0/", ".KOSU /4/", ":" });
             Assert.Equal(new[]
@@ -48,7 +42,7 @@ namespace DimensioningTool.Tests
                 App.Check(f, "rdoDia2PtPosAlign", "rdoDiaFree");
                 App.Get<TextBox>(f, "txtDiaFree").Text = "2-φ";
                 App.Get<TextBox>(f, "txtDiaTol").Text = "0/-0.1";
-                return new[] { Press(cad, f, "btnDia2Pt"), Press(cad, f, "btnDia2PtHor"), Press(cad, f, "btnDia2PtVer") };
+                return new[] { cad.Press(f, "btnDia2Pt"), cad.Press(f, "btnDia2PtHor"), cad.Press(f, "btnDia2PtVer") };
             });
             string[] Keys(string orientation) => new[] { ";DIMARC;DIA;DPP", ";ILN", orientation, ";NINK", ".KIGO /2-φ/", ".TOL /0//-0.1/", ":" };
             Assert.Equal(new[] { Keys(";AUTD"), Keys(";HOR"), Keys(";VER") }, sent);
@@ -65,8 +59,8 @@ namespace DimensioningTool.Tests
                 App.Get<NumericUpDown>(f, "numRadAngle").Value = 30;
                 App.Get<TextBox>(f, "txtRadTol").Text = "0.1";
                 App.Get<TextBox>(f, "txtRadQty").Text = "2";
-                return new[] { Press(cad, f, "btnRadStd"), Press(cad, f, "btnRadThunder"), Press(cad, f, "btnRadLeader"), Press(cad, f, "btnRadNoDimLine"),
-                    Press(cad, f, "btnRadTiny1"), Press(cad, f, "btnRadTiny2"), Press(cad, f, "btnRadCenter") };
+                return new[] { cad.Press(f, "btnRadStd"), cad.Press(f, "btnRadThunder"), cad.Press(f, "btnRadLeader"), cad.Press(f, "btnRadNoDimLine"),
+                    cad.Press(f, "btnRadTiny1"), cad.Press(f, "btnRadTiny2"), cad.Press(f, "btnRadCenter") };
             });
             string[] Keys(params string[] branch) => Concat(new[] { ";DIMARC;RAD" }, branch, new[] { ";NVDSP", ";SRMK", ".TOL /0.1/", ".KOSU /2/", ":" });
             Assert.Equal(new[]
@@ -88,9 +82,9 @@ namespace DimensioningTool.Tests
             var sent = App.Run(() =>
             {
                 var f = App.Open<DiaDimForm>("btnDiaDim");
-                var plain = Press(cad, f, "btnCham");
+                var plain = cad.Press(f, "btnCham");
                 App.Check(f, "chkChamNonFig", "chkChamTextFree");
-                return new[] { plain, Press(cad, f, "btnCham") };
+                return new[] { plain, cad.Press(f, "btnCham") };
             });
             Assert.Equal(new[] { new[] { ";DIMARW", ";VDSP", "@IOFF ;OPTS" }, new[] { ";DIMARW", ";NVDSP", "@ION ;OPTS" } }, sent);
         }

@@ -12,7 +12,7 @@ namespace DimensioningTool.Tests
             return App.Run(() =>
             {
                 var f = App.Open<DimEditForm>("btnEditDim");
-                return buttons.Select(b => { App.Click(f, b); return cad.Take(); }).ToArray();
+                return buttons.Select(b => cad.Press(f, b)).ToArray();
             });
         }
 
@@ -23,11 +23,9 @@ namespace DimensioningTool.Tests
             var angles = App.Run(() =>
             {
                 var f = App.Open<DimEditForm>("btnEditDim");
-                App.Click(f, "btnPosAng");
-                var defaults = cad.Take();
+                var defaults = cad.Press(f, "btnPosAng");
                 App.Check(f, "rdoPosAngDeg", "rdoPosAngHorz");
-                App.Click(f, "btnPosAng");
-                return new[] { defaults, cad.Take() };
+                return new[] { defaults, cad.Press(f, "btnPosAng") };
             });
             Assert.Equal(new[] { new[] { ";DRFEDT;PLA", ";ANG", ";DMLI", ";SDIM" }, new[] { ";DRFEDT;PLA", ";ANG", ";DMAN", ";HOR" } }, angles);
             Assert.Equal(new[] { ";MOV", ";MIRV", ";MIR", ";AUTO" }.Select(k => new[] { ";DRFEDT;PLA", k }),

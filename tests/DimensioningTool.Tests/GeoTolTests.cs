@@ -15,12 +15,6 @@ namespace DimensioningTool.Tests
             return cad;
         }
 
-        private static string[] Press(Cad cad, Form form, string button)
-        {
-            App.Click(form, button);
-            return cad.Take();
-        }
-
         [Fact]
         public void SurfaceMarksSendTheirShortcutsAndTheMachinedBlockWithPresetOrTypedText()
         {
@@ -29,9 +23,9 @@ namespace DimensioningTool.Tests
             {
                 var f = App.Open<GeoTolForm>("btnGeoTol");
                 var presets = App.Get<ComboBox>(f, "cmbSurfRghCut").Items.Cast<string>().ToArray();
-                var sent = new[] { Press(cad, f, "btnSurfRghAny"), Press(cad, f, "btnSurfRghNoCut"), Press(cad, f, "btnSurfRghCut") };
+                var sent = new[] { cad.Press(f, "btnSurfRghAny"), cad.Press(f, "btnSurfRghNoCut"), cad.Press(f, "btnSurfRghCut") };
                 App.Get<ComboBox>(f, "cmbSurfRghCut").Text = "Ra 6.3";
-                return (presets, sent, typed: Press(cad, f, "btnSurfRghCut"));
+                return (presets, sent, typed: cad.Press(f, "btnSurfRghCut"));
             });
             Assert.Equal(new[] { "Ra 1.6", "Ra 3.2" }, result.presets);
             Assert.Equal(new[] { ";NSMARK", ";SIMP;EPS;ATLIN;BAR" }, result.sent[0]);
@@ -51,7 +45,7 @@ namespace DimensioningTool.Tests
             var sent = App.Run(() =>
             {
                 var f = App.Open<GeoTolForm>("btnGeoTol");
-                return new[] { Press(cad, f, "btnSurfRghPosEdit"), Press(cad, f, "btnSurfRghSymEdit") };
+                return new[] { cad.Press(f, "btnSurfRghPosEdit"), cad.Press(f, "btnSurfRghSymEdit") };
             });
             Assert.Equal(new[] { new[] { ";NSMARK", ";EDIT;PLA" }, new[] { ";NSMARK", ";EDIT;TXT" } }, sent);
         }
@@ -64,8 +58,8 @@ namespace DimensioningTool.Tests
             {
                 var f = App.Open<GeoTolForm>("btnGeoTol");
                 return new[] { "rdoLeaderArrow", "rdoLeaderDot", "rdoLeaderSlash", "rdoLeaderNone" }
-                    .Select(r => { App.Check(f, r); return Press(cad, f, "btnLeaderAdd")[1]; })
-                    .Concat(Press(cad, f, "btnLeaderDel").Skip(1)).ToArray();
+                    .Select(r => { App.Check(f, r); return cad.Press(f, "btnLeaderAdd")[1]; })
+                    .Concat(cad.Press(f, "btnLeaderDel").Skip(1)).ToArray();
             });
             Assert.Equal(new[] { ";LIN;ADD;BAR", ";LIN;ADD;DOT", ";LIN;ADD;SBAR", ";LIN;ADD;NMK", ";LIN;DEL" }, sent);
         }
@@ -85,7 +79,7 @@ namespace DimensioningTool.Tests
                 return kinds.Items.Cast<string>().Select(kind =>
                 {
                     kinds.SelectedItem = kind;
-                    return (kind, App.Get<TextBox>(f, "txtDatum1").Enabled, keys: Press(cad, f, "btnCreateGeoTol"));
+                    return (kind, App.Get<TextBox>(f, "txtDatum1").Enabled, keys: cad.Press(f, "btnCreateGeoTol"));
                 }).ToArray();
             });
             var codes = new[] { ("真直度", ";STR"), ("平面度", ";PLN"), ("真円度", ";CIR"), ("円筒度", ";CYL"), ("線の輪郭度", ";LOL"), ("面の輪郭度", ";POL"),
@@ -132,9 +126,9 @@ namespace DimensioningTool.Tests
             {
                 var f = App.Open<GeoTolForm>("btnGeoTol");
                 App.Get<TextBox>(f, "txtDatumSymbol").Text = "B";
-                var standard = Press(cad, f, "btnCreateDatum");
+                var standard = cad.Press(f, "btnCreateDatum");
                 App.Check(f, "rdoGeoDatumDim");
-                return new[] { standard, Press(cad, f, "btnCreateDatum") };
+                return new[] { standard, cad.Press(f, "btnCreateDatum") };
             });
             Assert.Equal(new[] { new[] { ";GEOTOL", ";DAT;STA", ".SGN /B/" }, new[] { ";GEOTOL", ";DAT;DIME", ".SGN /B/" } }, sent);
         }

@@ -6,12 +6,6 @@ namespace DimensioningTool.Tests
 {
     public class LenDimTests
     {
-        private static string[] Press(Cad cad, Form form, string button)
-        {
-            App.Click(form, button);
-            return cad.Take();
-        }
-
         [Fact]
         public void StandardDimensionSendsPositionOrientationToleranceAndMark()
         {
@@ -21,7 +15,7 @@ namespace DimensioningTool.Tests
                 var f = App.Open<LenDimForm>("btnLenDim");
                 App.Get<TextBox>(f, "txtDimTol").Text = " +0.1/-0.2 ";
                 App.Check(f, "rdoDimTxtPhi", "chkStdTextPos");
-                return new[] { Press(cad, f, "btnStdFree"), Press(cad, f, "btnStdHor"), Press(cad, f, "btnStdVer") };
+                return new[] { cad.Press(f, "btnStdFree"), cad.Press(f, "btnStdHor"), cad.Press(f, "btnStdVer") };
             });
             string[] Keys(string orientation) => new[] { ";DIMLIN;STA", ";OPT", orientation, ".TOL /+0.1//-0.2/", ";FAIMK", "@ION ;OPTS", "@IOFF ;OPTK" };
             Assert.Equal(new[] { Keys(";AUTD"), Keys(";HOR"), Keys(";VER") }, sent);
@@ -35,7 +29,7 @@ namespace DimensioningTool.Tests
             {
                 var f = App.Open<LenDimForm>("btnLenDim");
                 App.Check(f, "rdoDimPosAlign", "rdoSer2Line", "chkSerAutoFix", "chkStdTextPos");
-                return new[] { Press(cad, f, "btnSerFree"), Press(cad, f, "btnSerHor"), Press(cad, f, "btnSerVer") };
+                return new[] { cad.Press(f, "btnSerFree"), cad.Press(f, "btnSerHor"), cad.Press(f, "btnSerVer") };
             });
             string[] Keys(string orientation) => new[] { ";DIMLIN;CHA;CRT", ";ILN", orientation, ".TOL / /", ";NMK", ";DBL", "@ION ;ACO" };
             Assert.Equal(new[] { Keys(";AUTD"), Keys(";HOR"), Keys(";VER") }, sent);
@@ -48,7 +42,7 @@ namespace DimensioningTool.Tests
             var sent = App.Run(() =>
             {
                 var f = App.Open<LenDimForm>("btnLenDim");
-                return new[] { Press(cad, f, "btnSerAutoFix"), Press(cad, f, "btnSerAdd"), Press(cad, f, "btnSerDel") };
+                return new[] { cad.Press(f, "btnSerAutoFix"), cad.Press(f, "btnSerAdd"), cad.Press(f, "btnSerDel") };
             });
             Assert.Equal(new[] { new[] { ";DIMLIN;CHA", ";JHS" }, new[] { ";DIMLIN;CHA", "ADD" }, new[] { ";DIMLIN;CHA", ";DEL" } }, sent);
         }
@@ -61,10 +55,10 @@ namespace DimensioningTool.Tests
             {
                 var f = App.Open<LenDimForm>("btnLenDim");
                 App.Check(f, "rdoDimPosSpacing", "rdoAccDispNone", "chkAccAutoAlign");
-                var vertical = Press(cad, f, "btnAccCreate");
+                var vertical = cad.Press(f, "btnAccCreate");
                 App.Check(f, "rdoAccHor");
                 bool zeroEnabled = App.Get<RadioButton>(f, "rdoAccDispZero").Enabled;
-                return (vertical, horizontal: Press(cad, f, "btnAccCreate"), zeroEnabled);
+                return (vertical, horizontal: cad.Press(f, "btnAccCreate"), zeroEnabled);
             });
             Assert.Equal(new[] { ";DIMLIN;SUP;CRT", ";IVL", ".TOL / /", ";NMK", ";SRDV", ";NZE", "@ION ;ACO" }, sent.vertical);
             Assert.Equal(new[] { ";DIMLIN;SUP;CRT", ";IVL", ".TOL / /", ";NMK", ";SSDV" }, sent.horizontal);
@@ -78,11 +72,11 @@ namespace DimensioningTool.Tests
             var sent = App.Run(() =>
             {
                 var f = App.Open<LenDimForm>("btnLenDim");
-                var defaults = new[] { Press(cad, f, "btnAccFixAlign"), Press(cad, f, "btnAccDelete"), Press(cad, f, "btnAccAssist") };
+                var defaults = new[] { cad.Press(f, "btnAccFixAlign"), cad.Press(f, "btnAccDelete"), cad.Press(f, "btnAccAssist") };
                 App.Check(f, "rdoAccFixAlignOff", "rdoAccDeleteAll", "rdoAccAssistDel");
-                var others = new[] { Press(cad, f, "btnAccFixAlign"), Press(cad, f, "btnAccDelete"), Press(cad, f, "btnAccAssist"), Press(cad, f, "btnAccAdd") };
+                var others = new[] { cad.Press(f, "btnAccFixAlign"), cad.Press(f, "btnAccDelete"), cad.Press(f, "btnAccAssist"), cad.Press(f, "btnAccAdd") };
                 App.Check(f, "rdoAccAssistChg");
-                return new[] { defaults, others, new[] { Press(cad, f, "btnAccAssist") } };
+                return new[] { defaults, others, new[] { cad.Press(f, "btnAccAssist") } };
             });
             Assert.Equal(new[] { ";DIMLIN;SUP", ";DCO", ";COG" }, sent[0][0]);
             Assert.Equal(new[] { ";DIMLIN;SUP", ";DEL", ";SEL" }, sent[0][1]);
