@@ -50,7 +50,8 @@ namespace sxnet
             Func<string, double> n = key => double.Parse(s(key), CultureInfo.InvariantCulture);
             Func<string, double[]> nums = t => t.Split(',').Select(x => double.Parse(x, CultureInfo.InvariantCulture)).ToArray();
             Func<string, double[]> v = key => nums(s(key));
-            Func<string, SxPos> pos = key => { double[] a = v(key); return new SxPos(a[0], a[1], a[2]); };
+            Func<double[], SxPos> at = a => new SxPos(a[0], a[1], a[2]);
+            Func<string, SxPos> pos = key => at(v(key));
             Func<string, SxVec> vec = key => { double[] a = v(key); return new SxVec(a[0], a[1], a[2]); };
             Func<SxCoordSys> cs = () => new SxCoordSys { org = pos("org"), xvec = vec("xvec"), yvec = vec("yvec"), zvec = vec("zvec") };
             string id = w.Length > 1 ? w[1] : null;
@@ -84,7 +85,7 @@ namespace sxnet
                     });
                     return;
                 case "pick": Picks.Add(new KeyValuePair<int, string>(int.Parse(id), w[2])); return;
-                case "pos": double[] p3 = nums(id); Positions.Enqueue(new SxPos(p3[0], p3[1], p3[2])); return;
+                case "pos": Positions.Enqueue(at(nums(id))); return;
                 default: throw new FormatException("不明な行 " + w[0]);
             }
             string part = k.Where(p => p[0] == "rpart").Select(p => p[1]).FirstOrDefault();
