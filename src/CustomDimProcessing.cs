@@ -159,6 +159,7 @@ namespace DimensioningTool
                 if (targetEnt == null)
                 {
                     MessageHelper.ShowError("直径寸法作成に失敗しました。");
+                    temp1Seg.delete();
                     return;
                 }
 
@@ -183,6 +184,7 @@ namespace DimensioningTool
                 dimValueAtr.val_refer = false;
 
                 targetEnt.editDimText(dimValueAtr, dimOptEdit);
+                temp1Seg.delete();
 
             }
             catch (SxException sxEx)

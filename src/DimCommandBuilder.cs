@@ -117,7 +117,7 @@ namespace DimensioningTool
             {
                 ";DIMLIN;CHA",
                 o.Orientation == DimOrientation.Center ? ";JHS"
-                : o.Orientation == DimOrientation.Add ? "ADD"
+                : o.Orientation == DimOrientation.Add ? ";ADD"
                 : ";DEL"
             };
             return cmds.ToArray();

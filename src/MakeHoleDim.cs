@@ -544,6 +544,7 @@ namespace DimensioningTool
             if (segDia == null)
             {
                 MessageHelper.ShowError("引出直径寸法線セグメントの作成に失敗しました。");
+                seg_shot?.delete();
                 return;
             }
 
@@ -929,7 +930,7 @@ namespace DimensioningTool
         private static string ReplaceParams(string template, SxInfHole.Param[] paramList, DimCommandOptions o,
             bool penetType)
         {
-            foreach (var p in paramList)
+            foreach (var p in paramList ?? new SxInfHole.Param[0])
             {
                 // A placeholder is the raw name wrapped in dollars, for example "$d$" for
                 // parameter d.
@@ -942,9 +943,9 @@ namespace DimensioningTool
                     if (penetType && o.HolePenChk && p.pname_raw == "l")
                     {
                         template = template.Replace("{深さ}" + placeholder, o.HolePen);
+                        template = template.Replace("有効深さ" + placeholder, o.HolePen);
                         template = template.Replace("深さ" + placeholder, o.HolePen);
                         template = template.Replace("×" + placeholder, o.HolePen);
-                        template = template.Replace("有効深さ" + placeholder, o.HolePen);
                         template = template.Replace(placeholder, o.HolePen);
                     }
                     else

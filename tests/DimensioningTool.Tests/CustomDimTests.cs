@@ -74,7 +74,10 @@ namespace DimensioningTool.Tests
             "DIM_VALUE,,φ,H7,,1,+0.015/0,深さ$l$,リーマ\r\n" +
             "HOLE_D_ITEM,D_TYPE\r\nHOLE_D_VALUE,2\r\n" +
             "DIM_ITEM,PRE_CHAR,SYMBOL,FIT_SYM,DIM_VALUE,BRACKET_FIT,FIT_VALUE,AFTER_CHAR,UNDER_CHAR\r\n" +
-            "DIM_VALUE,キリ,M,,$_CAL$,0,+0.1,深さ$l$,\r\n";
+            "DIM_VALUE,キリ,M,,$_CAL$,0,+0.1,深さ$l$,\r\n" +
+            "HOLE_D_ITEM,D_TYPE\r\nHOLE_D_VALUE,3\r\n" +
+            "DIM_ITEM,PRE_CHAR,SYMBOL,FIT_SYM,DIM_VALUE,BRACKET_FIT,FIT_VALUE,AFTER_CHAR,UNDER_CHAR\r\n" +
+            "DIM_VALUE,,φ,,,0,,有効深さ$l$,\r\n";
 
         private static string Hole(string org, string zvec, int dType = 1, int penetrate = 0, int number = 2) =>
             $"hole W1 name=穴 detail_name=D pattern_name=PAT{dType} hole_number={number} tap_type=0 num_th=0 dir_th=0 d_type={dType} " +
@@ -145,6 +148,9 @@ namespace DimensioningTool.Tests
             App.Run(() => App.Get<System.Windows.Forms.CheckBox>(App.Open<DiaDimForm>("btnDiaDim"), "chkPenetrate").Checked = false);
             App.Run(() => App.Click(Form1.Instance.OwnedForms.OfType<DiaDimForm>().Single(), "btnHoleExec"));
             Assert.Equal("深さ15", Field(cad.Take(), "backword"));
+
+            var effective = HoleCad("view type=2 name=Front", "20,20,0", Hole("20,20,-15", "0,0,-1", dType: 3, penetrate: 1));
+            Assert.Equal("貫通", Field(OpenAndPress(effective, "btnHoleExec", "chkPenetrate"), "backword"));
         }
 
         [Fact]

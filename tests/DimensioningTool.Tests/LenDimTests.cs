@@ -44,7 +44,7 @@ namespace DimensioningTool.Tests
                 var f = App.Open<LenDimForm>("btnLenDim");
                 return new[] { cad.Press(f, "btnSerAutoFix"), cad.Press(f, "btnSerAdd"), cad.Press(f, "btnSerDel") };
             });
-            Assert.Equal(new[] { new[] { ";DIMLIN;CHA", ";JHS" }, new[] { ";DIMLIN;CHA", "ADD" }, new[] { ";DIMLIN;CHA", ";DEL" } }, sent);
+            Assert.Equal(new[] { new[] { ";DIMLIN;CHA", ";JHS" }, new[] { ";DIMLIN;CHA", ";ADD" }, new[] { ";DIMLIN;CHA", ";DEL" } }, sent);
         }
 
         [Fact]
