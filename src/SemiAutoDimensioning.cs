@@ -223,36 +223,36 @@ namespace DimensioningTool
             if (o.UpSide) posList.Add((X: 0, Y: 1));
             if (o.LowSide) posList.Add((X: 0, Y: -1));
 
-            var fuint = new List<string>();
+            var cmds = new List<string>();
             // SADSemiOn selects whether hidden lines are shown (1) or not (0). The same value is
             // used for every view.
             var tmpStr = o.SADSemiOn ? "..HIDDEN /1/" : "..HIDDEN /0/";
             var unit_len = o.ViewDist;
             foreach (var item in posList)
             {
-                fuint.Add(";CRTVW");
-                fuint.Add(";MENUCVEX");
-                fuint.Add(";MENUCVOP");
+                cmds.Add(";CRTVW");
+                cmds.Add(";MENUCVEX");
+                cmds.Add(";MENUCVOP");
                 // A unit position (-1, 0) with ViewDist 200 gives "-200 0 ,", which is the left
                 // view.
-                fuint.Add($"{item.X * unit_len} {item.Y * unit_len} ,");
-                fuint.Add("..DLGSTA /1/");
-                fuint.Add("..RNDSUP /0.000000/");  // 隠れ線省略なし
-                fuint.Add("..CMFSUP /0.000000/");  // 中心線、節線省略なし
-                fuint.Add(tmpStr);   // 隠れ線表示
-                fuint.Add("..ACCURT /0/");
-                fuint.Add("..SMOOTH /0/");
-                fuint.Add("..CENLNE /1/");
-                fuint.Add("..CENSTL /1/");
-                fuint.Add("..CENVAL /3.000000/");
-                fuint.Add("..UPLYNM /0/");
-                fuint.Add("..TRMCLR /0/");
-                fuint.Add("..DSCALE /1.000000/");
-                fuint.Add("..PCNLNE /1/");
-                fuint.Add("..LINCTR /1/");
-                fuint.Add(";GXDMY");
+                cmds.Add($"{item.X * unit_len} {item.Y * unit_len} ,");
+                cmds.Add("..DLGSTA /1/");
+                cmds.Add("..RNDSUP /0.000000/");  // 隠れ線省略なし
+                cmds.Add("..CMFSUP /0.000000/");  // 中心線、節線省略なし
+                cmds.Add(tmpStr);   // 隠れ線表示
+                cmds.Add("..ACCURT /0/");
+                cmds.Add("..SMOOTH /0/");
+                cmds.Add("..CENLNE /1/");
+                cmds.Add("..CENSTL /1/");
+                cmds.Add("..CENVAL /3.000000/");
+                cmds.Add("..UPLYNM /0/");
+                cmds.Add("..TRMCLR /0/");
+                cmds.Add("..DSCALE /1.000000/");
+                cmds.Add("..PCNLNE /1/");
+                cmds.Add("..LINCTR /1/");
+                cmds.Add(";GXDMY");
             }
-            return fuint.ToArray();
+            return cmds.ToArray();
         }
         /// <summary>
         /// 図面要素のコピー
@@ -266,12 +266,12 @@ namespace DimensioningTool
             if (o.RightSide) vtlst.Add("YZ");
             if (o.BackSide) vtlst.Add("X-Y");
 
-            var fuint = new List<string>();
+            var cmds = new List<string>();
             foreach (var vt in vtlst)
             {
                 // Each view appends a full block: switch to the view, then copy everything inside
                 // a ±50000 window from 0 0 to 0 0.
-                fuint = fuint.Concat(new List<string> {
+                cmds = cmds.Concat(new List<string> {
                      ";XSOPW2"
                     ,"=0"
                     , "=2"
@@ -291,7 +291,7 @@ namespace DimensioningTool
                     , ";GXDMY"
                 }).ToList();
             }
-            return fuint.ToArray();
+            return cmds.ToArray();
         }
         private static string[] DeleteDeltaSymbols(DimCommandOptions o)
         {
@@ -302,13 +302,13 @@ namespace DimensioningTool
             if (o.RightSide) vtlst.Add("YZ");
             if (o.BackSide) vtlst.Add("X-Y");
 
-            var fuint_org = new List<string>
+            var cmdsHead = new List<string>
             {
                ";XSOPW2",
                "=0",
                "=2"
             };
-            var fuint_suf = new List<string>
+            var cmdsTail = new List<string>
             {
                ".MSG /YES/",
                ";ERASE",
@@ -318,15 +318,15 @@ namespace DimensioningTool
                "@GO",
                ";GXDMY"
             };
-            var fuint = new List<string>();
+            var cmds = new List<string>();
             foreach (var vt in vtlst)
             {
                 // Each block is made of the shared prefix, the view selector and the shared
                 // suffix, in that order. The suffix erases type 37 within that view.
-                fuint.AddRange(fuint_org.Concat(new[] { $"/!{vt}/" }).Concat(fuint_suf));
+                cmds.AddRange(cmdsHead.Concat(new[] { $"/!{vt}/" }).Concat(cmdsTail));
 
             }
-            return fuint.ToArray();
+            return cmds.ToArray();
         }
 
         /// <summary>
@@ -336,17 +336,17 @@ namespace DimensioningTool
         {
             // Each type code gets its own erase-by-type pass, run in the order listed. Duplicates
             // would only repeat a pass.
-            var typeafcharge = new[] { 21, 22, 24, 25, 26, 27, 28, 29, 34, 37, 42, 43, 44, 45, 2 };
-            var fuint = new List<string>();
-            foreach (var ii in typeafcharge)
+            var erasedTypes = new[] { 21, 22, 24, 25, 26, 27, 28, 29, 34, 37, 42, 43, 44, 45, 2 };
+            var cmds = new List<string>();
+            foreach (var ii in erasedTypes)
             {
-                fuint.Add(";ERASE");
-                fuint.Add(";TYP");
-                fuint.Add($".TYPE {ii}");
-                fuint.Add(":");
-                fuint.Add("@GO");
+                cmds.Add(";ERASE");
+                cmds.Add(";TYP");
+                cmds.Add($".TYPE {ii}");
+                cmds.Add(":");
+                cmds.Add("@GO");
             }
-            return fuint.ToArray();
+            return cmds.ToArray();
         }
 
         /// <summary>
