@@ -313,15 +313,13 @@ namespace DimensioningTool
 
             switch (geom)
             {
-                // Each case pattern already checks the type, so the when clause never changes
-                // which branch is taken; the order of the cases matters only for what they share.
-                case SxGeomCircle2D c when geom is SxGeomCircle2D:
+                case SxGeomCircle2D c:
                     return c.radius;
-                case SxGeomCircle3D c when geom is SxGeomCircle3D:
+                case SxGeomCircle3D c:
                     return c.radius;
-                case SxGeomArc2D arc when geom is SxGeomArc2D:
+                case SxGeomArc2D arc:
                     return arc.radius;
-                case SxGeomArc3D arc when geom is SxGeomArc3D:
+                case SxGeomArc3D arc:
                     return arc.radius;
             }
 
@@ -342,13 +340,13 @@ namespace DimensioningTool
 
             switch (geom)
             {
-                case SxGeomCircle2D c when geom is SxGeomCircle2D:
+                case SxGeomCircle2D c:
                     return (c.cp, c.radius);
-                case SxGeomCircle3D c when geom is SxGeomCircle3D:
+                case SxGeomCircle3D c:
                     return (c.cp, c.radius);
-                case SxGeomArc2D arc when geom is SxGeomArc2D:
+                case SxGeomArc2D arc:
                     return (arc.cp, arc.radius);
-                case SxGeomArc3D arc when geom is SxGeomArc3D:
+                case SxGeomArc3D arc:
                     return (arc.cp, arc.radius);
             }
 
