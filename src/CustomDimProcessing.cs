@@ -43,7 +43,7 @@ namespace DimensioningTool
                 // The check shows its own message, so the command only has to stop here.
                 if (CheckActiveWindow() == null) return;
 
-                // 1️⃣ 選択した要素を取得
+                // 選択した要素を取得
                 targetEnt = (SxEntSeg)SxSys.getEnt(0);
                 if (targetEnt == null) return;
 
@@ -101,7 +101,7 @@ namespace DimensioningTool
 
                 if (CheckActiveWindow() == null) return;
 
-                // 1️⃣ 選択した要素を取得
+                // 選択した要素を取得
                 targetEnt = (SxEntSeg)SxSys.getEnt(0);
                 if (targetEnt == null) return;
 
@@ -208,7 +208,7 @@ namespace DimensioningTool
 
                 if (CheckActiveWindow() == null) return;
 
-                //1️⃣ 選択した要素を取得
+                // 選択した要素を取得
                 targetEnt = (SxEntSeg)SxSys.getEnt(0);
                 if (targetEnt == null) return;
 
