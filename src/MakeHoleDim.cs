@@ -741,9 +741,8 @@ namespace DimensioningTool
 
             string dTypeNum = default;
             // [Option] セクション内のすべてのキーを取得して確認
-            foreach (string keyObj in AppConfig.HoleDimIni.GetKeys("Option"))
+            foreach (string key in AppConfig.HoleDimIni.GetKeys("Option"))
             {
-                string key = keyObj.ToString();
                 // たとえば "HDimType4-..." のように、接頭辞が "HDimType{holeNumber}" から始まるキーを探す
                 if (key.StartsWith("HDimType" + holeNumber))
                 {
