@@ -321,12 +321,12 @@ namespace DimensioningTool
             {
                 // The connection is prepared before the draft attributes are read from SxSys.
                 Form1.PrepareICadConnection();
-                sxnet.SxDraftAtr cad = sxnet.SxSys.getDraftAtr();
+                sxnet.SxDraftAtr atr = sxnet.SxSys.getDraftAtr();
                 DimCommandOptions opt = GeoTolCollectOptions(kind, orientation);
                 // The flag reflects the last UpdateGeoTolDatumFlag call. It is set after
                 // collecting because GeoTolCollectOptions does not fill it.
                 opt.GeoTolDatumFlag = this.GeoTolDatumFlag;
-                string[] commands = DimCommandBuilder.Build(opt, cad);
+                string[] commands = DimCommandBuilder.Build(opt, atr);
                 // An empty command list means there is nothing to send to the CAD.
                 if (commands.Length == 0) return;
                 
