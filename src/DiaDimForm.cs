@@ -346,7 +346,7 @@ namespace DimensioningTool
                     // for out-of-range values. With the designer limits of 0 to 360, a hand-edited
                     // "400" loads as 360 and "-5" loads as 0. Text that does not parse leaves the
                     // current value untouched.
-                    numDiaAngle.Value = Math.Min(Math.Max(v, numDiaAngle.Minimum), numDiaAngle.Maximum); ;
+                    numDiaAngle.Value = Math.Min(Math.Max(v, numDiaAngle.Minimum), numDiaAngle.Maximum);
                 }
             }
             chkDiaTermFollow.Checked = diaIni.Read("Option", "DiaTermFollowOn", "") == "1";
@@ -381,7 +381,7 @@ namespace DimensioningTool
                     // The same clamp applies here. The radius angle shares the 0 to 360 range set
                     // in the designer, so an out-of-range INI value cannot throw while the form
                     // loads.
-                    numRadAngle.Value = Math.Min(Math.Max(v, numRadAngle.Minimum), numRadAngle.Maximum); ;
+                    numRadAngle.Value = Math.Min(Math.Max(v, numRadAngle.Minimum), numRadAngle.Maximum);
                 }
             }
             chkRadTermFollow.Checked = radIni.Read("Option", "RadTermFollowOn", "") == "1";
